@@ -24,13 +24,13 @@ namespace Java.Interop {
 		[UnconditionalSuppressMessage ("Trimming", "IL2057", Justification = "https://github.com/xamarin/xamarin-android/pull/5953/files#r941255235")]
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			var java = TypeManager.LookupTypeMapping (mappings, javaType);
-			if (java is null) {
+			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
+			if (managedType is null) {
 				// A Java class with no entry in this package's table yields null.
 				return null;
 			}
 			// Type.GetType also returns null when the mapped managed name cannot be loaded.
-			return Type.GetType (java);
+			return Type.GetType (managedType);
 		}
 
 		static string[] package_com_facebook_shimmer_mappings;
